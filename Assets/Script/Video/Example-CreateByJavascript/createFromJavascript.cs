@@ -14,8 +14,8 @@ public class createFromJavascript : MonoBehaviour
 		videoTextureObject.transform.eulerAngles = new Vector3(90.0f,180.0f,0.0f);
 		videoTextureObject.renderer.material = new Material(Shader.Find("Unlit/Transparent"));
 		var videoTexture = (VideoTexture)videoTextureObject.AddComponent("VideoTexture");
-		var pauseScript = videoTextureObject.AddComponent("JSPauseExample");
-		var scaleScript = videoTextureObject.AddComponent("PlaneScaler");
+		videoTextureObject.AddComponent("JSPauseExample");
+		videoTextureObject.AddComponent("PlaneScaler");
 		
 		// NOW resize the array
 		videoTexture.resizeVideoPaths(1);

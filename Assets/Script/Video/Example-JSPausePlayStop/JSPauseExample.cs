@@ -8,7 +8,7 @@ public class JSPauseExample : MonoBehaviour
 
 	public virtual void Start()
 	{
-		videoTextureScript = (object)GetComponent("VideoTexture") as VideoTexture;
+		videoTextureScript = GetComponent("VideoTexture") as VideoTexture;
 	}
 
 	public virtual void OnMouseDown()
