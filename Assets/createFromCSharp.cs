@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class createFromCSharp : MonoBehaviour {
 
-	public createFromCSharp() {
-	}
-
 	public void Start () {
 		 
 	string url1 = "http://media.example/OSXVTP/demo.mov";
